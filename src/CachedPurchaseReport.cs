@@ -20,9 +20,9 @@ namespace POS
         /// </summary>
         public virtual ReportDocument CreateReport()
         {
-            PurchaseReport report1 = new PurchaseReport();
-            report1.Site = base.Site;
-            return report1;
+            PurchaseReport report = new PurchaseReport();
+            report.Site = base.Site;
+            return report;
         }
 
         public virtual string GetCustomizedCacheKey(RequestContext request)
